@@ -1,16 +1,16 @@
 using Common.Enum;
 using Common.Functions;
-using Common.FunctionsHelper;
 using Common.Model;
 using DbManager;
-using DbManager.Interfaces;
-using StandardHelper;
 using System.Data.Common;
 
 namespace Server.SF_AccountingManager
 {
     public class AccountingManager : ServerFunction
     {
+        private DbManager.DbManager _dbAccountingLeadgerEntry, _dbServerConfig;
+        internal ServerConfigModel _serverConfig;
+
         public AccountingManager() : base(Functions.AccountingManager, new MsgType[] { MsgType.Database })
         {
             _continue = true;
